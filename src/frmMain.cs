@@ -62,6 +62,7 @@ namespace Hough
                         MessageBox.Show("ビデオデバイスのオープンに失敗しました｡ ErrCode= " + ret.ToString() + "\r\n画像ファイルのみの利用になります。");
                         return;
                     }
+                    m_blnVideoOpened = true;
 
                     System.Threading.Thread.Sleep(350);
 
@@ -81,8 +82,7 @@ namespace Hough
                     }
 
                     // This is reached only when both the open and the first grab succeeded. It is
-                    // the only place that enables Grab and marks the device for closing.
-                    m_blnVideoOpened = true;
+                    // the only place that enables Grab.
                     btnGrab.Enabled = true;
 
                     axFvxDisplayEx1.DrawImage(axFvxImage1.GetOcx());
@@ -105,8 +105,8 @@ namespace Hough
 
         private void frmMain_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // The device is closed only when m_blnVideoOpened was set, which happens only on the
-            // camera path after a successful first grab.
+            // The device is closed only when m_blnVideoOpened was set, which happens on the
+            // camera path once the device has opened.
             if(m_blnVideoOpened)
                 axFvxVideo1.CloseDevice();
         }
@@ -134,8 +134,7 @@ namespace Hough
             openFileDialog1.InitialDirectory = m_strDirectory;
             openFileDialog1.Filter = "bitmap file(*.bmp)|*.bmp";
             openFileDialog1.DefaultExt = "*.bmp";
-            openFileDialog1.ShowDialog();
-            if (openFileDialog1.FileName.Length > 0)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK && openFileDialog1.FileName.Length > 0)
             {
                 axFvxFileAccess1.FilePath = openFileDialog1.FileName;
                 try
@@ -172,8 +171,7 @@ namespace Hough
             saveFileDialog1.InitialDirectory = m_strDirectory;
             saveFileDialog1.Filter = "bitmap file(*.bmp)|*.bmp";
             saveFileDialog1.DefaultExt = "*.bmp";
-            saveFileDialog1.ShowDialog();
-            if (saveFileDialog1.FileName.Length > 0)
+            if (saveFileDialog1.ShowDialog() == DialogResult.OK && saveFileDialog1.FileName.Length > 0)
             {
                 axFvxFileAccess1.FilePath = saveFileDialog1.FileName;
                 try
@@ -233,8 +231,9 @@ namespace Hough
 
             axFvxDisplayEx1.ClearOverlay(-1);
             // The overlay is cleared first so the blue region drawn by ApplyChanges and the red
-            // lines drawn later are the only marks shown.
-            ApplyChanges();
+            // lines drawn later are the only marks shown. A refused parameter stops the run.
+            if (ApplyChanges() == false)
+                return;
 
             // The timed span covers Init, Execute and, when refinement is on, GetResult and
             // RefineLine. It excludes drawing and text output.
@@ -349,18 +348,18 @@ namespace Hough
             return Mesg;
         }
 
-        private void ApplyChanges()
+        private bool ApplyChanges()
         {
 	        int intTemp;
 	        int intStQ;
 	        int intEdQ;
 
-            // Each check shows its message and returns at the first invalid field. Fields after it
-            // are not written, so the control keeps their previous values.
+            // Each check shows its message and returns false at the first invalid field, so that
+            // Execute does not run.
             if (Int32.TryParse(txtInpNum.Text, out intTemp) == false || intTemp < 1)
             {
                 MessageBox.Show("直線の本数は１以上の数を入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             axFvxHoughLine1.InpNum = intTemp;
 
@@ -369,14 +368,14 @@ namespace Hough
                                                                     (intTemp != -1 && (intTemp < 1 || intTemp > 255)))
             {
                 MessageBox.Show("エッジ閾値は -1 or 1～255 の範囲で入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             axFvxHoughLine1.EdgeThres = intTemp;
 
             if(Int32.TryParse(txtRgnR.Text, out intTemp) == false || intTemp < 0)
             {
                 MessageBox.Show("RgnRは 0 以上の数を入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             axFvxHoughLine1.RgnR = intTemp;
 
@@ -384,7 +383,7 @@ namespace Hough
             if(Int32.TryParse(txtRgnQ.Text, out intTemp) == false || intTemp < 0 || intTemp > 179)
             {
                 MessageBox.Show("RgnQは 0～179 の範囲で入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             axFvxHoughLine1.RgnQ = intTemp;
 
@@ -392,7 +391,7 @@ namespace Hough
             if(Int32.TryParse(txtVotWid.Text, out intTemp) == false || intTemp < 0 || intTemp > 179)
             {
                 MessageBox.Show("辺幅は 0～179 の範囲で入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
             axFvxHoughLine1.VotWid = intTemp;
 
@@ -402,25 +401,25 @@ namespace Hough
             if(Int32.TryParse(txtStQ.Text, out intStQ) == false || intStQ < -360 || intStQ > 360)
             {
                 MessageBox.Show("開始角度は -360°～ 360°の範囲で入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             if (Int32.TryParse(txtEdQ.Text, out intEdQ) == false || intEdQ < 0 || intEdQ > 360)
             {
                 MessageBox.Show("終了角度は 0°～ 360°の範囲で入力して下さい ", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             if(intStQ > intEdQ)
             {
                 MessageBox.Show("(開始角度)≦(終了角度)となるように入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             if(intEdQ - intStQ > 360)
             {
                 MessageBox.Show("(終了角度)≦(開始角度) ≦ 360 となるように入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return;
+                return false;
             }
 
             axFvxHoughLine1.EdQ = intEdQ;
@@ -437,7 +436,7 @@ namespace Hough
                 if(Int32.TryParse(txtErrR.Text, out intTemp) == false || intTemp < 1)
                 {
                     MessageBox.Show("ErrRは１以上の数を入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 m_intErrR = intTemp;
 
@@ -445,10 +444,11 @@ namespace Hough
                 if(Int32.TryParse(txtErrQ.Text, out intTemp) == false || intTemp < 1)
                 {
                     MessageBox.Show("ErrQは１以上の数を入力して下さい", "パラメータエラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
+                    return false;
                 }
                 m_intErrQ = intTemp;
 	        }
+            return true;
         }
         private void txtInpNum_KeyPress(object sender, KeyPressEventArgs e)
         {

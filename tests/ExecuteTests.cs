@@ -57,17 +57,18 @@ namespace Hough.Tests
         [InlineData("txtEdgeThreshold", "0", "180", "エッジ閾値は -1 or 1～255 の範囲で入力して下さい")]
         [InlineData("txtStQ", "10", "5", "(開始角度)≦(終了角度)となるように入力して下さい")]
         [InlineData("txtStQ", "-200", "200", "(終了角度)≦(開始角度) ≦ 360 となるように入力して下さい")]
-        public void RefusedFieldKeepsThePreviousValues(string field, string text, string edQ, string message)
+        public void RefusedFieldStopsExecute(string field, string text, string edQ, string message)
         {
             using (FormDriver driver = StartWithEdges())
             {
                 driver.Get<TextBox>("txtInpNum").Text = "2";
                 driver.Click("btnExecute_Click");
+                driver.Click("btnClear_Click");
                 driver.Get<TextBox>(field).Text = text;
                 driver.Get<TextBox>("txtEdQ").Text = edQ;
                 driver.Click("btnExecute_Click");
                 Assert.Equal(new[] { message }, driver.Messages);
-                AssertLines(driver, 1, new[] { 0, 1, -99.5 }, new[] { 1, 0, -49.5 });
+                Assert.Equal("", driver.Get<TextBox>("txtResult").Text);
             }
         }
 

@@ -87,11 +87,19 @@ namespace Hough.Tests
             get { return new[] { Image.ImageWidth, Image.ImageHeight, Image.BitPerPixel, Image.ImageType }; }
         }
 
-        /// <summary>Loads or saves path through the file dialog of the handler, which the test closes.</summary>
+        /// <summary>
+        /// Loads or saves path through the file dialog of the handler, which the test answers with
+        /// OK as Mono's own OK button does: its closing is then not taken for a cancel.
+        /// </summary>
         public void ClickWithFile(string handler, string dialog, string path)
         {
-            Get<FileDialog>(dialog).FileName = path;
-            Answer = d => d.Close();
+            FileDialog fileDialog = Get<FileDialog>(dialog);
+            fileDialog.FileName = path;
+            Answer = d =>
+            {
+                typeof(FileDialog).GetField("disable_form_closed_event", Private).SetValue(fileDialog, true);
+                d.DialogResult = DialogResult.OK;
+            };
             Click(handler);
         }
 

@@ -30,6 +30,9 @@ namespace Hough.Tests
                 driver.ClickWithFile("btnSaveImage_Click", "saveFileDialog1", FormDriver.TempPath("saved.bmp"));
                 AssertPixels(FormDriver.TempPath("saved.bmp"), 37, 21, pattern);
                 driver.Image.ImageWidth = 512;
+                // A cancelled save dialog writes nothing over the file saved before.
+                driver.Answer = dialog => dialog.Close();
+                driver.Click("btnSaveImage_Click");
                 driver.ClickWithFile("btnLoadImage_Click", "openFileDialog1", FormDriver.TempPath("saved.bmp"));
                 Assert.Equal(new[] { 37, 21, 8, 0 }, driver.ImageFormat);
                 Assert.Empty(driver.Messages);
